@@ -26,7 +26,7 @@ namespace App.Controls
 			if (NativeMethods.SetWindowTheme(Handle, ThemeConstants.GetValue(0), null) < 0) return;
 			// 96 is 0x20 | 0x40, auto horizontal scroll plus fading expand arrows; mask and value
 			// match, so both are turned on.
-			NativeMethods.SendMessage(Handle, TVM_SETEXTENDEDSTYLE, (IntPtr)96, (IntPtr)96);
+			NativeMethods.SendMessage(Handle, TVM_SETEXTENDEDSTYLE, 96, 96);
 		}
 	}
 }
